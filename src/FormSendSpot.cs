@@ -1,0 +1,341 @@
+// TCP Klient for Sending a spot to a DxCloster
+
+using System;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System.Net.Sockets;
+
+// WWFF Spot System for DxCloster
+
+namespace CS_WWFF_Log_DB_02_04_2016
+{
+    public partial class FormSendSpot : Form
+    {
+        public static bool updating = false;
+
+        #region Vars
+
+        string conCall = "";
+
+        #endregion
+
+        #region Vars Defools
+        int bRec = 0;
+        string dxcloster1 = "";
+        #endregion
+
+        public FormSendSpot()
+        {
+            InitializeComponent();
+
+            // An unconnected socket here lets the Connected checks run before Shown without a null
+            // socket.
+            DxCloster = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.IP);
+        }
+
+        private void SetRegKeyWindow()
+        {
+            Microsoft.Win32.RegistryKey key;
+            Microsoft.Win32.RegistryKey skey;
+            key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\ixvivel");
+            key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\ixvivel", true);
+            skey = key.CreateSubKey("CS_WWFF_Log_DB_02_04_2016" + "FormSendSpot");
+            try
+            {
+                skey.SetValue("Height", Height);
+                skey.SetValue("Left", Left);
+                skey.SetValue("Top", Top);
+                // The value name "Widt" must match the name read in GetRegKeyWindow.
+                skey.SetValue("Widt", Width);
+                // WindowState is written but never read back.
+                skey.SetValue("WindowState", WindowState);
+            }
+            catch (Exception)
+            { }
+        }
+
+        private void GetRegKeyWindow()
+        {
+            string basekey = @"Software\ixvivel\" + "CS_WWFF_Log_DB_02_04_2016" + "FormSendSpot";
+            Microsoft.Win32.RegistryKey key;
+            key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(basekey, true);
+            try
+            {
+                // If the key is missing, the read throws and the catch keeps the designer size. A
+                // negative saved Top also keeps it.
+                if ((int)key.GetValue("Top") < 0)
+                  return;
+                
+                  Height = (int)key.GetValue("Height");
+                  Left = (int)key.GetValue("Left");
+                  Top = (int)key.GetValue("Top");
+                  Width = (int)key.GetValue("Widt");
+            }
+            catch (Exception)
+            { }
+        }
+
+        private void FormSendSpot_Load(object sender, EventArgs e)
+        {
+            GetRegKeyWindow();
+         }
+
+        private void FormSendSpot_Shown(object sender, EventArgs e)
+        {
+            // Without a spotter call, no connection is made and the timer stays off.
+            if (textBoxSpotterCall.Text == "")
+            {
+                MessageBox.Show("No Spotter Call!!!");
+                return;
+            }
+
+            timer1.Enabled = false;
+            try
+            {
+                // A closed Socket cannot be reconnected, so any old one is shut down and a new one
+                // is created.
+                if (DxCloster.Connected)
+                {
+                    DxCloster.Shutdown(SocketShutdown.Both);
+                    DxCloster.Close();
+                    DxCloster.Dispose();
+                    stConInfo.Text = "DisConnected from All";
+
+                }
+
+                DxCloster = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.IP);
+                DxCloster.Connect("203.0.113.10", 7300);
+                stConInfo.Text = "WWFF Spot ";
+                // The call sign is sent first, as the login line.
+                byte[] dd = Encoding.UTF8.GetBytes(textBoxSpotterCall.Text + "\r\n");
+                int j = DxCloster.Send(dd);
+            }
+            catch (Exception e1)
+            {
+                MessageBox.Show(e1.Message);
+            }
+
+            timer1.Enabled = true;
+        }
+
+        private void FormSendSpot_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            timer1.Enabled = false;
+
+            if (DxCloster.Connected)
+            {
+                DxCloster.Shutdown(SocketShutdown.Both);
+                DxCloster.Close();
+                DxCloster.Dispose();
+                stConInfo.Text = "DisConnected from All";
+
+            }
+
+            SetRegKeyWindow();
+           Form1.telnetof = true;
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            // While this static flag is set, ticks return at once and leave the timer running.
+            if (updating) return;
+            // The timer is stopped while a read is handled so ticks do not overlap. It is always
+            // restarted at the end, because the catch swallows every error.
+            timer1.Enabled = false;
+            try
+            {
+                if (DxCloster.Connected)
+                {
+                    int j = DxCloster.Available;
+
+                    if (j != 0)
+                        StByte.Text = j.ToString();
+
+                    if (j > 0)
+                    {
+                        bRec = 0;
+                        // Only j bytes are received. The extra byte stays zero and is decoded with
+                        // the rest.
+                        byte[] data = new byte[j + 1];
+                        bRec = DxCloster.Receive(data, j, SocketFlags.None);
+                        dxcloster1 = Encoding.Default.GetString(data).ToString();
+
+                        // The text is split on "\r" only, so a "\n" stays at the start of the next
+                        // piece. The Trim below removes it before the offsets are applied.
+                        string[] dxClusterString = dxcloster1.Split("\r".ToArray());
+                        // Bell characters (code 7) are stripped before the text is shown.
+                        RiRecTelnet.AppendText(FilterString(dxcloster1, Convert.ToChar(7).ToString()));
+                        foreach (string s2 in dxClusterString)
+                        {
+                            if (s2.IndexOf("DX de") >= 0)
+                            {
+                                string s=s2.Trim();
+                                s=FilterString(s, Convert.ToChar(7).ToString());
+                                // Fixed column offsets for a spot line: spotter 5-13, frequency
+                                // 15-23, call 25-34, remark 39-68, time 70-74. A line shorter than
+                                // 75 characters throws, and the catch below drops the rest of this
+                                // read.
+                                ListViewItem itm = new ListViewItem(s.Substring(70, 5).Trim());      //time
+                                itm.SubItems.Add(s.Substring(25, 10).Trim());    //Call
+                                itm.SubItems.Add(s.Substring(15, 9).Trim());     //14094.0 Freq
+                                string ss = s.Substring(5,9);
+                                ss.Replace(":", " ");
+                                itm.SubItems.Add(ss.Replace(":", "").Trim());    //spot by call
+                                string remark= s.Substring(39, 30).Trim();    //remark
+                                string[] w = remark.ToUpper().Split(" ".ToArray());
+                                string wwffRef = "";
+                                // If several words contain "FF-", the last one wins. Example:
+                                // remark "qrv xyff-0123 cw" gives "XYFF-0123".
+                                foreach (string s3 in w)
+                                    if (s3.IndexOf("FF-") >= 0)
+                                    {
+                                        wwffRef = s3.Trim();
+                                    }
+
+                                // Placeholder, so the WWFF column is never blank.
+                                if (wwffRef == "") wwffRef = "   -";
+                                itm.SubItems.Add(wwffRef);                    //WWFF Ref
+                                        itm.SubItems.Add(remark);      //Spot remarks 
+
+                                listView1.Items.Add(itm);
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception )
+            {
+            }
+          timer1.Enabled = true;
+
+        }
+
+        /// <summary>
+        /// Removes every occurrence of each character in Filter. Each removal shortens the string
+        /// and steps the index back, so the loop ends once the index passes the new length.
+        /// Example: FilterString("14.094,5", ".") gives "14094,5".
+        /// </summary>
+        public static string FilterString(string s, string Filter)
+        {
+            int _i = 0, _ii = 0, _cc = s.Length;
+            while (_i <= _cc)
+            {
+                for (_ii = 0; _ii < Filter.Length; _ii++)
+                    if (s.IndexOf(Filter[_ii]) >= 0)
+                    {
+                        s = s.Remove(s.IndexOf(Filter[_ii]), 1);
+                        _cc--;
+                        _i--;
+                    }
+                _i++;
+            }
+            return s;
+        }
+
+        private void buSendSpot_Click(object sender, EventArgs e)
+        {
+            if (textBoxFreq.Text ==  "")
+            {
+                MessageBox.Show("Missing Freq");
+                return;
+            }
+
+            // Builds "dx <activator> <freq> <ref1>-<ref2>". Mode and comment are not sent. With
+            // "14.094,5" entered, the dots are removed and the comma becomes a point, so the
+            // frequency sent is "14094.5".
+            string spotTekst = "dx " + textBoxActivator.Text + " " + (FilterString(textBoxFreq.Text, ".")).Replace(",",".") + " " + textBoxRef1.Text + "-" + textBoxRef2.Text;
+            byte[] dd = new byte[256];
+
+            // Commands end with "\n\r", while the login line ends with "\r\n".
+            byte[] ddd = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
+            int j = DxCloster.Send(ddd);
+            stByteSendt.Text = j.ToString();
+        }
+        private void buCloseWindow_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+        private void textBoxTelnetInput_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == 13)
+            {
+                byte[] dd = new byte[256];
+                string spotTekst = textBoxTelnetInput.Text;
+                byte[] ddd = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
+                int j = DxCloster.Send(ddd);
+                stByteSendt.Text = j.ToString();
+                textBoxTelnetInput.Clear();
+            }
+        }
+        private void showFilterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (DxCloster.Connected)
+            {
+                try
+                {
+                    byte[] dd = new byte[256];
+                    string spotTekst = "show/filter";
+                    byte[] ddd = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
+                    int j = DxCloster.Send(ddd);
+                    stByteSendt.Text = j.ToString();
+                }
+                catch (Exception e1)
+                {
+                    stExsepCon.Text = e1.Message;
+                }
+            }
+        }
+        private void setWWFFFilterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (DxCloster.Connected)
+            {
+                try
+                {
+                    byte[] dd = new byte[256];
+                    string spotTekst = "accept/spots 1";
+                    byte[] ddd = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
+                    int j = DxCloster.Send(ddd);
+                    stByteSendt.Text = j.ToString();
+                }
+                catch (Exception e1)
+                {
+                    stExsepCon.Text = e1.Message;
+                }
+            }
+        }
+        private void clearAllFiltreToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (DxCloster.Connected)
+            {
+                try
+                {
+                    byte[] dd = new byte[256];
+                    string spotTekst = "clear/spots";
+                    byte[] ddd = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
+                    int j = DxCloster.Send(ddd);
+                    stByteSendt.Text = j.ToString();
+                }
+                catch (Exception e1)
+                {
+                    stExsepCon.Text = e1.Message;
+                }
+            }
+        }
+
+        private void shortCutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormSendSpot2 formSendSpot2 = new FormSendSpot2();
+            formSendSpot2.Show();
+            formSendSpot2.textBoxActivator.Text = textBoxActivator.Text;
+            formSendSpot2.textBoxRef1.Text = textBoxRef1.Text;
+            formSendSpot2.textBoxRef2.Text = textBoxRef2.Text;
+            formSendSpot2.comboBoxMode.Text = comboBoxMode.Text;
+            formSendSpot2.textBoxFreq.Text = textBoxFreq.Text;
+            // Submit stays disabled after the fields are copied to the second form.
+            buSendSpot.Enabled = false;
+        }
+
+
+    }
+}
