@@ -28,6 +28,10 @@ namespace CS_WWFF_Log_DB_02_04_2016
         public FormSendSpot()
         {
             InitializeComponent();
+            // Mono registers a menu shortcut only when an item that already has one is added, so
+            // the hidden Ctrl+S item is added again.
+            menuStrip1.Items.Remove(shortCutToolStripMenuItem);
+            menuStrip1.Items.Add(shortCutToolStripMenuItem);
 
             // An unconnected socket here lets the Connected checks run before Shown without a null
             // socket.
@@ -105,7 +109,8 @@ namespace CS_WWFF_Log_DB_02_04_2016
                 }
 
                 DxCloster = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.IP);
-                DxCloster.Connect("203.0.113.10", 7300);
+                // The setting WWFF_DXCLUSTER names the cluster's address; without it the address below stays.
+                DxCloster.Connect(Environment.GetEnvironmentVariable("WWFF_DXCLUSTER") ?? "203.0.113.10", 7300);
                 stConInfo.Text = "WWFF Spot ";
                 // The call sign is sent first, as the login line.
                 byte[] dd = Encoding.UTF8.GetBytes(textBoxSpotterCall.Text + "\r\n");
@@ -326,12 +331,14 @@ namespace CS_WWFF_Log_DB_02_04_2016
         private void shortCutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormSendSpot2 formSendSpot2 = new FormSendSpot2();
-            formSendSpot2.Show();
+            formSendSpot2.textBoxSpotterCall.Text = textBoxSpotterCall.Text;
             formSendSpot2.textBoxActivator.Text = textBoxActivator.Text;
             formSendSpot2.textBoxRef1.Text = textBoxRef1.Text;
             formSendSpot2.textBoxRef2.Text = textBoxRef2.Text;
             formSendSpot2.comboBoxMode.Text = comboBoxMode.Text;
             formSendSpot2.textBoxFreq.Text = textBoxFreq.Text;
+            // Shown connects, so the window is shown after its fields are set.
+            formSendSpot2.Show();
             // Submit stays disabled after the fields are copied to the second form.
             buSendSpot.Enabled = false;
         }
