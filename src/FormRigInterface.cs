@@ -29,6 +29,10 @@ namespace CS_WWFF_Log_DB_02_04_2016
         public FormRigInterface()
         {
             InitializeComponent();
+            // Mono's ToolStripComboBox does not pass on its combo box's clicks, so the port box
+            // takes them from the combo box itself.
+            cmbPortName.Click -= cmbPortName_Click;
+            cmbPortName.ComboBox.Click += cmbPortName_Click;
         }
         private void SetRegKeyWindow()
         {
@@ -1204,7 +1208,7 @@ namespace CS_WWFF_Log_DB_02_04_2016
         private void iFrontToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            if (iFrontToolStripMenuItem.ForeColor == System.Drawing.Color.Black)
+            if (iFrontToolStripMenuItem.ForeColor != System.Drawing.Color.Red)
             {
                 TopMost = true;
                 iFrontToolStripMenuItem.ForeColor = System.Drawing.Color.Red;
@@ -1242,18 +1246,32 @@ namespace CS_WWFF_Log_DB_02_04_2016
 
         private void buCWK3_Click(object sender, EventArgs e)
         {
-
+            if (elecraftToolStripMenuItem.Checked == true)
+                WSer("MD3;");
+            else if (yaesuToolStripMenuItem.Checked == true)
+                SetMode("cw");
+            st.mode = "CW";
+            Form1.mce.DisplayClassEventArgs(st);
         }
 
         private void buUSBK3_Click(object sender, EventArgs e)
         {
-
+            if (elecraftToolStripMenuItem.Checked == true)
+                WSer("MD2;");
+            else if (yaesuToolStripMenuItem.Checked == true)
+                SetMode("usb");
+            st.mode = "SSB";
+            Form1.mce.DisplayClassEventArgs(st);
         }
 
         private void buLSBK3_Click(object sender, EventArgs e)
         {
-
-
+            if (elecraftToolStripMenuItem.Checked == true)
+                WSer("MD1;");
+            else if (yaesuToolStripMenuItem.Checked == true)
+                SetMode("lsb");
+            st.mode = "SSB";
+            Form1.mce.DisplayClassEventArgs(st);
         }
 
 
