@@ -254,8 +254,15 @@ namespace CS_WWFF_Log_DB_02_04_2016
 
             // Commands end with "\n\r", while the login line ends with "\r\n".
             byte[] ddd = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
-            int j = DxCloster.Send(ddd);
-            stByteSendt.Text = j.ToString();
+            try
+            {
+                int j = DxCloster.Send(ddd);
+                stByteSendt.Text = j.ToString();
+            }
+            catch (Exception e1)
+            {
+                stExsepCon.Text = e1.Message;
+            }
         }
         private void buCloseWindow_Click(object sender, EventArgs e)
         {
@@ -268,9 +275,16 @@ namespace CS_WWFF_Log_DB_02_04_2016
                 byte[] dd = new byte[256];
                 string spotTekst = textBoxTelnetInput.Text;
                 byte[] ddd = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
-                int j = DxCloster.Send(ddd);
-                stByteSendt.Text = j.ToString();
-                textBoxTelnetInput.Clear();
+                try
+                {
+                    int j = DxCloster.Send(ddd);
+                    stByteSendt.Text = j.ToString();
+                    textBoxTelnetInput.Clear();
+                }
+                catch (Exception e1)
+                {
+                    stExsepCon.Text = e1.Message;
+                }
             }
         }
         private void showFilterToolStripMenuItem_Click(object sender, EventArgs e)

@@ -125,6 +125,28 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
+        public void P3_P4_without_a_connection_Submit_and_Enter_show_the_error_and_send_nothing()
+        {
+            Ui.Run(() =>
+            {
+                FormSendSpot spot = new FormSendSpot();
+                spot.Show();
+                ToolStripStatusLabel error = Get<ToolStripStatusLabel>(spot, "stExsepCon");
+                spot.textBoxFreq.Text = "7.024,0";
+                Get<Button>(spot, "buSendSpot").PerformClick();
+                Assert.NotEqual("exCon", error.Text);
+
+                error.Text = "";
+                TextBox input = Get<TextBox>(spot, "textBoxTelnetInput");
+                input.Text = "sh/dx 5";
+                Ui.Call(spot, "textBoxTelnetInput_KeyPress", input, new KeyPressEventArgs('\r'));
+                Assert.NotEqual("", error.Text);
+                Assert.Equal("sh/dx 5", input.Text);
+                Assert.Equal("bsendt", Get<ToolStripStatusLabel>(spot, "stByteSendt").Text);
+            });
+        }
+
+        [Fact]
         public void P5_Filter_menu_sends_the_filter_commands()
         {
             Connected((cluster, spot, peer) =>
