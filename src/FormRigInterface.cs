@@ -355,7 +355,9 @@ namespace CS_WWFF_Log_DB_02_04_2016
             setfreq[3] = ConvToBCD(number[6], number[7]);
             setfreq[4] = 0x01;
 
-            serialPort1.Write(setfreq, 0, 5);
+            // Like WSer, writes only while the port is open.
+            if (serialPort1.IsOpen)
+                serialPort1.Write(setfreq, 0, 5);
 
         }
         /// <summary>
@@ -408,6 +410,8 @@ namespace CS_WWFF_Log_DB_02_04_2016
         private void SetMode(string mode)
         {
 
+            // Like WSer, writes only while the port is open.
+            if (!serialPort1.IsOpen) return;
             switch (mode)
             {
                 case "cw": serialPort1.Write(Yaesu.setmodeCW, 0, 5); break;

@@ -188,6 +188,12 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
                     Assert.Equal("02 10 44 00 01", radio.Frame());
                     Assert.Equal("02 00 00 00 07", radio.Frame());
                     Assert.Equal("CW", Get<StnInfo2>(rig, "st").mode);
+                    rig.Close();
+
+                    // Before a port is picked, a Yaesu preset writes nothing and polling goes on.
+                    rig = Open("yaesu");
+                    Click(rig, "7.024,00");
+                    Assert.True(Get<System.Windows.Forms.Timer>(rig, "timer1").Enabled);
                 }
             });
         }
