@@ -43,6 +43,7 @@ namespace CS_WWFF_Log_DB_02_04_2016
             Microsoft.Win32.RegistryKey key;
             Microsoft.Win32.RegistryKey skey;
             key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\ixvivel");
+            key.Close();
             key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\ixvivel", true);
             skey = key.CreateSubKey("CS_WWFF_Log_DB_02_04_2016" + "FormSendSpot");
             try
@@ -57,6 +58,8 @@ namespace CS_WWFF_Log_DB_02_04_2016
             }
             catch (Exception)
             { }
+            skey.Close();
+            key.Close();
         }
 
         private void GetRegKeyWindow()
@@ -78,6 +81,10 @@ namespace CS_WWFF_Log_DB_02_04_2016
             }
             catch (Exception)
             { }
+            finally
+            {
+                key?.Close();
+            }
         }
 
         private void FormSendSpot_Load(object sender, EventArgs e)
@@ -107,6 +114,8 @@ namespace CS_WWFF_Log_DB_02_04_2016
                     stConInfo.Text = "DisConnected from All";
 
                 }
+                // A socket that never connected, or that the cluster dropped, is released too.
+                DxCloster.Close();
 
                 DxCloster = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.IP);
                 // The setting WWFF_DXCLUSTER names the cluster's address; without it the address below stays.
@@ -136,6 +145,8 @@ namespace CS_WWFF_Log_DB_02_04_2016
                 stConInfo.Text = "DisConnected from All";
 
             }
+            // A socket that never connected, or that the cluster dropped, is released too.
+            DxCloster.Close();
 
             SetRegKeyWindow();
            Form1.telnetof = true;
@@ -160,11 +171,10 @@ namespace CS_WWFF_Log_DB_02_04_2016
                     if (j > 0)
                     {
                         bRec = 0;
-                        // Only j bytes are received. The extra byte stays zero and is decoded with
-                        // the rest.
+                        // Only j bytes are received, and only the bRec bytes received are decoded.
                         byte[] data = new byte[j + 1];
                         bRec = DxCloster.Receive(data, j, SocketFlags.None);
-                        dxcloster1 = Encoding.Default.GetString(data).ToString();
+                        dxcloster1 = Encoding.Default.GetString(data, 0, bRec).ToString();
 
                         // The text is split on "\r" only, so a "\n" stays at the start of the next
                         // piece. The Trim below removes it before the offsets are applied.
@@ -179,8 +189,8 @@ namespace CS_WWFF_Log_DB_02_04_2016
                                 s=FilterString(s, Convert.ToChar(7).ToString());
                                 // Fixed column offsets for a spot line: spotter 5-13, frequency
                                 // 15-23, call 25-34, remark 39-68, time 70-74. A line shorter than
-                                // 75 characters throws, and the catch below drops the rest of this
-                                // read.
+                                // 75 characters is skipped, and the rest of this read is still read.
+                                if (s.Length < 75) continue;
                                 ListViewItem itm = new ListViewItem(s.Substring(70, 5).Trim());      //time
                                 itm.SubItems.Add(s.Substring(25, 10).Trim());    //Call
                                 itm.SubItems.Add(s.Substring(15, 9).Trim());     //14094.0 Freq

@@ -79,14 +79,14 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void Spot_lines_without_a_reference_get_a_dash_and_a_short_line_drops_the_rest_of_the_read()
+        public void Spot_lines_without_a_reference_get_a_dash_and_a_short_line_is_skipped()
         {
             Connected((cluster, spot, peer) =>
             {
                 Cluster.Send(peer, SpotLine("DL2XYZ", "14094.5", "OZ9XX", "tnx qso", "0815Z") + "\n\rDX de SHORT: 7024.0\r\n" + SpotLine("DL2XYZ", "7024.0", "OZ8XX", "ozff-0001", "0816Z") + "\r\n");
                 Assert.True(Ui.Pump(() => Get<ListView>(spot, "listView1").Items.Count > 0));
                 Ui.Pump(() => false, 300);
-                Assert.Single(Get<ListView>(spot, "listView1").Items);
+                Assert.Equal(2, Get<ListView>(spot, "listView1").Items.Count);
                 Assert.Equal(new[] { "0815Z", "OZ9XX", "14094.5", "DL2XYZ", "   -", "tnx qso" }, Row(spot, "OZ9XX"));
             });
         }
