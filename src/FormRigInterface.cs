@@ -38,6 +38,7 @@ namespace CS_WWFF_Log_DB_02_04_2016
         {
 
             RegistryKey key = Registry.CurrentUser.CreateSubKey("Software\\ixvivel");
+            key.Close();
             key = Registry.CurrentUser.OpenSubKey("Software\\ixvivel", true);
             RegistryKey key1 = key.CreateSubKey("FormRigInterface");
 
@@ -50,11 +51,15 @@ namespace CS_WWFF_Log_DB_02_04_2016
                 // must change together.
                 key1.SetValue("Widt", Width);
                 key1.SetValue("WindowState", WindowState);
+                // Read back by GetRegKeyWindow when the window was closed minimized.
+                key1.SetValue("Comport", serialPort1.PortName);
             }
             catch (Exception)
             {
                 MessageBox.Show("Failed to write to CurrentUser/Software/ixvivel/FormRigInterface");
             }
+            key1.Close();
+            key.Close();
         }
         private void GetRegKeyWindow()
         {
@@ -83,6 +88,10 @@ namespace CS_WWFF_Log_DB_02_04_2016
             {
                 MessageBox.Show("Failed to read the CurrentUser/Software/ixvivel/FormRigInterface");
 
+            }
+            finally
+            {
+                key?.Close();
             }
 
         }

@@ -13,6 +13,7 @@ namespace CS_WWFF_Log_DB_02_04_2016
         void SetRegKeyWindow()
         {
             Microsoft.Win32.RegistryKey rkc = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\ixvivel");            
+            rkc.Close();
             rkc = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\ixvivel", true);
             Microsoft.Win32.RegistryKey  rk = rkc.CreateSubKey("CS_WWFF_Log_DB_02_04_2016_search");           
 
@@ -30,6 +31,8 @@ namespace CS_WWFF_Log_DB_02_04_2016
             catch (Exception)
             {
             }
+            rk.Close();
+            rkc.Close();
         }
        
         void GetRegKeyWindow()
@@ -47,6 +50,10 @@ namespace CS_WWFF_Log_DB_02_04_2016
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                rk?.Close();
             }
         }
 
