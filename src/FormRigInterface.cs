@@ -21,7 +21,6 @@ namespace CS_WWFF_Log_DB_02_04_2016
         /// Last band matched by BandChk, in metres; 0 until a frequency falls in a range.
         /// </summary>
         private int band;
-        string frq = string.Empty;
         bool k3On = false;
         private StnInfo2 st = new StnInfo2();
         int t1sec = 0;
@@ -155,7 +154,7 @@ namespace CS_WWFF_Log_DB_02_04_2016
                 if (elecraftToolStripMenuItem.Checked == true)
                 {
                     serialPort1.PortName = cmbPortName.SelectedItem.ToString();
-                    serialPort1.BaudRate = 38400;
+                    serialPort1.BaudRate = Elecraft.baud;
                 }
                 else if (yaesuToolStripMenuItem.Checked == true)
                 {
@@ -194,7 +193,7 @@ namespace CS_WWFF_Log_DB_02_04_2016
             try
             {
                 serialPort1.Close();
-                serialPort1.BaudRate = 38400;
+                serialPort1.BaudRate = Elecraft.baud;
                 serialPort1.Open();
                 comPort.Text = serialPort1.PortName + " Baud " + serialPort1.BaudRate.ToString();
                 if (serialPort1.IsOpen)
@@ -207,7 +206,7 @@ namespace CS_WWFF_Log_DB_02_04_2016
                     while (true)
                     {
                         char c = (char)serialPort1.ReadByte();
-                        if ((ushort)c == 59) break;
+                        if (c == ';') break;
                         s += c.ToString();
                     }
                     RiRec.AppendText(s + "\r");
@@ -239,7 +238,7 @@ namespace CS_WWFF_Log_DB_02_04_2016
                     Thread.Sleep(1000);
                     // Only a radio not identified as K3 gets the amplifier queries, and their '^'
                     // replies are handled in ChkDataK3_KX3.
-                    if (k3On == false) PoolKX3PA();
+                    if (k3On == false) PollKX3PA();
 
                 }
                 else RiRec.AppendText("SerialPort er ikke open!!!!\r");
@@ -249,7 +248,7 @@ namespace CS_WWFF_Log_DB_02_04_2016
             catch (Exception ex)
             {
                 int num; string[] comPortsArr;
-                MessageBox.Show(serialPort1.PortName.ToString() + " denne port er der måske ikke prøv at vælge en anden Kommer fra CheckComPortPlusTransiver\r\r" +  ex.ToString());
+                MessageBox.Show(serialPort1.PortName + " denne port er der måske ikke prøv at vælge en anden Kommer fra CheckComPortPlusTransiver\r\r" +  ex.ToString());
                 timer1.Enabled = false;
                 comPortsArr = SerialPort.GetPortNames().OrderBy(a => a.Length > 3 && int.TryParse(a.Substring(3), out num) ? num : 0).ToArray();
 
@@ -262,7 +261,7 @@ namespace CS_WWFF_Log_DB_02_04_2016
             // Runs after the catch as well, so polling is on again whichever way the check ended.
             timer1.Enabled = true;
         }
-        private void PoolKX3PA()
+        private void PollKX3PA()
         {
 
             WSer("ML;");
@@ -287,9 +286,8 @@ namespace CS_WWFF_Log_DB_02_04_2016
                 // tens of hertz: "7.024,00" becomes 702400. The format adds one zero digit, and
                 // "0000702400.0" filtered becomes "FA00007024000;", eleven digits in hertz. Both
                 // separators are stripped again, so the culture's decimal mark does not matter.
-                string frqNr = string.Empty;
-                double ddd = Convert.ToDouble(FilterString(e.ClickedItem.ToString(), ".,"));
-                string str = ddd.ToString("0000000000.0");
+                double tensOfHertz = Convert.ToDouble(FilterString(e.ClickedItem.ToString(), ".,"));
+                string str = tensOfHertz.ToString("0000000000.0");
                 str = "FA" + FilterString(str, ".,") + ";";
                 WSer(str);
                 // The pauses space the commands out, and they block the UI thread while they run.
@@ -306,9 +304,8 @@ namespace CS_WWFF_Log_DB_02_04_2016
             }
             else if (yaesuToolStripMenuItem.Checked == true)
             {
-                string frqNr = string.Empty;
-                double ddd = Convert.ToDouble(FilterString(e.ClickedItem.ToString(), ".,"));
-                string s = ddd.ToString("00000000");
+                double tensOfHertz = Convert.ToDouble(FilterString(e.ClickedItem.ToString(), ".,"));
+                string s = tensOfHertz.ToString("00000000");
                 // Yaesu takes the same digits zero-padded to eight, so 702400 becomes "00702400".
                 // The pause separates the frequency frame from the mode frame.
                 SetFreqYaesu(s);
@@ -348,14 +345,14 @@ namespace CS_WWFF_Log_DB_02_04_2016
             byte[] setfreq = new byte[5];
             uint[] number = { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
 
-            number[0] = (UInt32)((frqChar[0]));      // MSB
-            number[1] = (UInt32)((frqChar[1]));
-            number[2] = (UInt32)((frqChar[2]));
-            number[3] = (UInt32)((frqChar[3]));
-            number[4] = (UInt32)((frqChar[4]));
-            number[5] = (UInt32)((frqChar[5]));
-            number[6] = (UInt32)((frqChar[6]));
-            number[7] = (UInt32)((frqChar[7]));      // LSB
+            number[0] = frqChar[0];      // MSB
+            number[1] = frqChar[1];
+            number[2] = frqChar[2];
+            number[3] = frqChar[3];
+            number[4] = frqChar[4];
+            number[5] = frqChar[5];
+            number[6] = frqChar[6];
+            number[7] = frqChar[7];      // LSB
 
 
             setfreq[0] = ConvToBCD(number[0], number[1]);
@@ -376,7 +373,6 @@ namespace CS_WWFF_Log_DB_02_04_2016
         private byte ConvToBCD(uint b, uint b1)
         {
             uint HexByte = ((b - 0x30) << 4);
-            byte hh = (byte)HexByte;
             uint LSB = ((b1 - 0x30) & 0x0F);
             uint HexByteBCD = (HexByte | LSB);
 
@@ -465,21 +461,21 @@ namespace CS_WWFF_Log_DB_02_04_2016
         {
 
             int j = 0;
-            int ApSt = 0;
+            int filterIndex = 0;
             int len = s.Length;
             while (j <= len)
             {
-                ApSt = 0;
-                while (ApSt < Filter.Length)
+                filterIndex = 0;
+                while (filterIndex < Filter.Length)
                 {
 
-                    if (s.IndexOf(Filter[ApSt]) >= 0)
+                    if (s.IndexOf(Filter[filterIndex]) >= 0)
                     {
-                        s = s.Remove(s.IndexOf(Filter[ApSt]), 1);
+                        s = s.Remove(s.IndexOf(Filter[filterIndex]), 1);
                         --len;
                         j--;
                     }
-                    ++ApSt;
+                    ++filterIndex;
 
 
                 }
@@ -556,18 +552,17 @@ namespace CS_WWFF_Log_DB_02_04_2016
 
             if (elecraftToolStripMenuItem.Checked == true)
             {
-                string frqNr = string.Empty;
-                double ddd = Convert.ToDouble(FilterString(e.ClickedItem.ToString(), ".,"));
-                string str = ddd.ToString("0000000000.0");
+                double tensOfHertz = Convert.ToDouble(FilterString(e.ClickedItem.ToString(), ".,"));
+                string str = tensOfHertz.ToString("0000000000.0");
                 str = "FA" + FilterString(str, ".,") + ";";
                 WSer(str);
                 Thread.Sleep(100);
                 WSer("bw0240;");
                 Thread.Sleep(500);
-                // ddd is in tens of hertz, so these ranges are 7.050–7.200 MHz and 3.570–3.800
-                // MHz. Frequencies there get LSB (MD1) and all others get USB (MD2). Of the
+                // These ranges, in tens of hertz, are 7.050–7.200 MHz and 3.570–3.800 MHz. Those
+                // get LSB (MD1) and all others get USB (MD2). Of the
                 // presets, 3.744 and 7.144 get LSB, and 14.144 and above get USB.
-                if ((ddd > 705000) && (ddd < 720000) || (ddd > 357000) && (ddd < 380000))
+                if ((tensOfHertz > 705000) && (tensOfHertz < 720000) || (tensOfHertz > 357000) && (tensOfHertz < 380000))
                 {
 
                     WSer("MD1;");
@@ -583,12 +578,11 @@ namespace CS_WWFF_Log_DB_02_04_2016
             }
             else if (yaesuToolStripMenuItem.Checked == true)
             {
-                string frqNr = string.Empty;
-                double ddd = Convert.ToDouble(FilterString(e.ClickedItem.ToString(), ".,"));
-                string s = ddd.ToString("00000000");
+                double tensOfHertz = Convert.ToDouble(FilterString(e.ClickedItem.ToString(), ".,"));
+                string s = tensOfHertz.ToString("00000000");
                 SetFreqYaesu(s);
                 Thread.Sleep(200);
-                if ((ddd > 705000) && (ddd < 720000) || (ddd > 357000) && (ddd < 380000))
+                if ((tensOfHertz > 705000) && (tensOfHertz < 720000) || (tensOfHertz > 357000) && (tensOfHertz < 380000))
                 {
                     SetMode("lsb");
                     st.mode = "SSB";
@@ -616,18 +610,18 @@ namespace CS_WWFF_Log_DB_02_04_2016
             // would otherwise let the timer fire again inside this handler. After an Elecraft read
             // error it stays disabled, so polling stops until a port is chosen again.
             timer1.Enabled = false;
-            double dfq = 0;
+            double hertz = 0;
             if (serialPort1.IsOpen && serialPort1.BytesToRead > 0 && elecraftToolStripMenuItem.Checked == true)
             {
                 try
                 {
-                    // Reads one reply up to its ';' (byte 59) per tick, and further queued replies
+                    // Reads one reply up to its ';' per tick, and further queued replies
                     // wait for the following ticks. Each ReadByte can block up to the 4000 ms
                     // ReadTimeout, and a timeout throws into the catch below.
                     while (true)
                     {
                         c = (char)serialPort1.ReadByte();
-                        if ((ushort)c == 59) break;
+                        if (c == ';') break;
                         s += c.ToString();
 
 
@@ -649,13 +643,12 @@ namespace CS_WWFF_Log_DB_02_04_2016
             else if (serialPort1.IsOpen && serialPort1.BytesToRead > 0 && yaesuToolStripMenuItem.Checked == true)
             {
                 int i = 0;
-                string s1 = string.Empty;
                 int frq = 0;
 
                 if (serialPort1.IsOpen && serialPort1.BytesToRead > 0)
                 {
-                    int n2 = serialPort1.BytesToRead;
-                    while (n2 != 0)
+                    int bytesLeft = serialPort1.BytesToRead;
+                    while (bytesLeft != 0)
                     {
                         try
                         {
@@ -667,7 +660,7 @@ namespace CS_WWFF_Log_DB_02_04_2016
                             return;
                         }
 
-                        --n2;
+                        --bytesLeft;
                     }
                     buf2[0] = buf[0];
                     buf2[1] = buf[1];
@@ -679,25 +672,25 @@ namespace CS_WWFF_Log_DB_02_04_2016
                     // sends.
                     foreach (UInt32 b in buf2)
                     {
-                        byte bb = (byte)(b >> 4);
-                        byte bbb = (byte)(b & 0xF);
+                        byte highDigit = (byte)(b >> 4);
+                        byte lowDigit = (byte)(b & 0xF);
                         frq = frq * 100;
-                        frq = frq + (10 * bb);
-                        frq = frq + bbb;
+                        frq = frq + (10 * highDigit);
+                        frq = frq + lowDigit;
 
 
                     }
                     // The fifth reply byte is the mode code handled by updateMode.
-                    updateMode((buf[4]).ToString());
-                    string ddf = frq.ToString();
+                    updateMode(buf[4].ToString());
+                    string frqText = frq.ToString();
 
                     // Formats the count like the preset menu texts: "702400" becomes "7024,00" and
                     // then "7.024,00". A reading of four digits or fewer makes Insert throw, and
                     // the catch drops that reading and keeps polling.
                     try
                     {
-                         ddf = ddf.Insert(ddf.Length - 2, ",");
-                         ddf = ddf.Insert(ddf.Length - 6, ".");
+                         frqText = frqText.Insert(frqText.Length - 2, ",");
+                         frqText = frqText.Insert(frqText.Length - 6, ".");
 
                     }
                     catch (Exception)
@@ -705,21 +698,20 @@ namespace CS_WWFF_Log_DB_02_04_2016
                         timer1.Enabled = true;
                         return;
                     }
-                    txBoxFrqDispK3.Text = ddf;
-                    st.freq = ddf;
+                    txBoxFrqDispK3.Text = frqText;
+                    st.freq = frqText;
                     Form1.RigFreq = txBoxFrqDispK3.Text.Substring(0, txBoxFrqDispK3.Text.IndexOf(",") + 2);
                     Form1.mce.DisplayClassEventArgs(st);
-                    dfq = 0f;
                     try
                     {
                         // Multiplying by ten turns tens of hertz into hertz for BandChk, so 702400
                         // becomes 7,024,000, which is in the 40 m range.
-                        dfq = Convert.ToDouble(frq.ToString()) * 10;
+                        hertz = Convert.ToDouble(frq.ToString()) * 10;
                     }
                     catch (Exception) { }
 
 
-                    BandChk(dfq);
+                    BandChk(hertz);
                 }
             }
             // The Yaesu path polls. With the default 100 ms interval of a Forms timer, the
@@ -797,11 +789,10 @@ namespace CS_WWFF_Log_DB_02_04_2016
             CultureInfo cul;
 
             string RadioId = string.Empty;
-            string frqNr = string.Empty;
             if (s.Length <= 2)
                 return;
 
-            // Amplifier replies start with '^' (see PoolKX3PA), so removing it lets "^TM..." be
+            // Amplifier replies start with '^' (see PollKX3PA), so removing it lets "^TM..." be
             // handled by the "TM" case.
             s = s.Replace("^", "");
             RadioId = s.Substring(0, 2);    // Radioid are always to the left. Frq String is #FA00014074000;
