@@ -22,7 +22,7 @@ namespace CS_WWFF_Log_DB_02_04_2016
 
         #region Vars Defools
         int bRec = 0;
-        string dxcloster1 = "";
+        string receivedText = "";
         #endregion
 
         public FormSendSpot()
@@ -122,8 +122,8 @@ namespace CS_WWFF_Log_DB_02_04_2016
                 DxCloster.Connect(Environment.GetEnvironmentVariable("WWFF_DXCLUSTER") ?? "203.0.113.10", 7300);
                 stConInfo.Text = "WWFF Spot ";
                 // The call sign is sent first, as the login line.
-                byte[] dd = Encoding.UTF8.GetBytes(textBoxSpotterCall.Text + "\r\n");
-                int j = DxCloster.Send(dd);
+                byte[] login = Encoding.UTF8.GetBytes(textBoxSpotterCall.Text + "\r\n");
+                DxCloster.Send(login);
             }
             catch (Exception e1)
             {
@@ -163,29 +163,30 @@ namespace CS_WWFF_Log_DB_02_04_2016
             {
                 if (DxCloster.Connected)
                 {
-                    int j = DxCloster.Available;
+                    int available = DxCloster.Available;
 
-                    if (j != 0)
-                        StByte.Text = j.ToString();
+                    if (available != 0)
+                        StByte.Text = available.ToString();
 
-                    if (j > 0)
+                    if (available > 0)
                     {
                         bRec = 0;
-                        // Only j bytes are received, and only the bRec bytes received are decoded.
-                        byte[] data = new byte[j + 1];
-                        bRec = DxCloster.Receive(data, j, SocketFlags.None);
-                        dxcloster1 = Encoding.Default.GetString(data, 0, bRec).ToString();
+                        // Only the available bytes are received, and only the bRec bytes received
+                        // are decoded.
+                        byte[] data = new byte[available + 1];
+                        bRec = DxCloster.Receive(data, available, SocketFlags.None);
+                        receivedText = Encoding.Default.GetString(data, 0, bRec);
 
                         // The text is split on "\r" only, so a "\n" stays at the start of the next
                         // piece. The Trim below removes it before the offsets are applied.
-                        string[] dxClusterString = dxcloster1.Split("\r".ToArray());
+                        string[] dxClusterLines = receivedText.Split("\r".ToArray());
                         // Bell characters (code 7) are stripped before the text is shown.
-                        RiRecTelnet.AppendText(FilterString(dxcloster1, Convert.ToChar(7).ToString()));
-                        foreach (string s2 in dxClusterString)
+                        RiRecTelnet.AppendText(FilterString(receivedText, Convert.ToChar(7).ToString()));
+                        foreach (string line in dxClusterLines)
                         {
-                            if (s2.IndexOf("DX de") >= 0)
+                            if (line.IndexOf("DX de") >= 0)
                             {
-                                string s=s2.Trim();
+                                string s=line.Trim();
                                 s=FilterString(s, Convert.ToChar(7).ToString());
                                 // Fixed column offsets for a spot line: spotter 5-13, frequency
                                 // 15-23, call 25-34, remark 39-68, time 70-74. A line shorter than
@@ -194,18 +195,17 @@ namespace CS_WWFF_Log_DB_02_04_2016
                                 ListViewItem itm = new ListViewItem(s.Substring(70, 5).Trim());      //time
                                 itm.SubItems.Add(s.Substring(25, 10).Trim());    //Call
                                 itm.SubItems.Add(s.Substring(15, 9).Trim());     //14094.0 Freq
-                                string ss = s.Substring(5,9);
-                                ss.Replace(":", " ");
-                                itm.SubItems.Add(ss.Replace(":", "").Trim());    //spot by call
+                                string spotter = s.Substring(5,9);
+                                itm.SubItems.Add(spotter.Replace(":", "").Trim());    //spot by call
                                 string remark= s.Substring(39, 30).Trim();    //remark
-                                string[] w = remark.ToUpper().Split(" ".ToArray());
+                                string[] words = remark.ToUpper().Split(" ".ToArray());
                                 string wwffRef = "";
                                 // If several words contain "FF-", the last one wins. Example:
                                 // remark "qrv xyff-0123 cw" gives "XYFF-0123".
-                                foreach (string s3 in w)
-                                    if (s3.IndexOf("FF-") >= 0)
+                                foreach (string word in words)
+                                    if (word.IndexOf("FF-") >= 0)
                                     {
-                                        wwffRef = s3.Trim();
+                                        wwffRef = word.Trim();
                                     }
 
                                 // Placeholder, so the WWFF column is never blank.
@@ -233,17 +233,17 @@ namespace CS_WWFF_Log_DB_02_04_2016
         /// </summary>
         public static string FilterString(string s, string Filter)
         {
-            int _i = 0, _ii = 0, _cc = s.Length;
-            while (_i <= _cc)
+            int i = 0, f = 0, len = s.Length;
+            while (i <= len)
             {
-                for (_ii = 0; _ii < Filter.Length; _ii++)
-                    if (s.IndexOf(Filter[_ii]) >= 0)
+                for (f = 0; f < Filter.Length; f++)
+                    if (s.IndexOf(Filter[f]) >= 0)
                     {
-                        s = s.Remove(s.IndexOf(Filter[_ii]), 1);
-                        _cc--;
-                        _i--;
+                        s = s.Remove(s.IndexOf(Filter[f]), 1);
+                        len--;
+                        i--;
                     }
-                _i++;
+                i++;
             }
             return s;
         }
@@ -260,14 +260,13 @@ namespace CS_WWFF_Log_DB_02_04_2016
             // "14.094,5" entered, the dots are removed and the comma becomes a point, so the
             // frequency sent is "14094.5".
             string spotTekst = "dx " + textBoxActivator.Text + " " + (FilterString(textBoxFreq.Text, ".")).Replace(",",".") + " " + textBoxRef1.Text + "-" + textBoxRef2.Text;
-            byte[] dd = new byte[256];
 
             // Commands end with "\n\r", while the login line ends with "\r\n".
-            byte[] ddd = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
+            byte[] bytes = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
             try
             {
-                int j = DxCloster.Send(ddd);
-                stByteSendt.Text = j.ToString();
+                int sent = DxCloster.Send(bytes);
+                stByteSendt.Text = sent.ToString();
             }
             catch (Exception e1)
             {
@@ -282,13 +281,12 @@ namespace CS_WWFF_Log_DB_02_04_2016
         {
             if (e.KeyChar == 13)
             {
-                byte[] dd = new byte[256];
                 string spotTekst = textBoxTelnetInput.Text;
-                byte[] ddd = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
+                byte[] bytes = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
                 try
                 {
-                    int j = DxCloster.Send(ddd);
-                    stByteSendt.Text = j.ToString();
+                    int sent = DxCloster.Send(bytes);
+                    stByteSendt.Text = sent.ToString();
                     textBoxTelnetInput.Clear();
                 }
                 catch (Exception e1)
@@ -303,11 +301,10 @@ namespace CS_WWFF_Log_DB_02_04_2016
             {
                 try
                 {
-                    byte[] dd = new byte[256];
                     string spotTekst = "show/filter";
-                    byte[] ddd = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
-                    int j = DxCloster.Send(ddd);
-                    stByteSendt.Text = j.ToString();
+                    byte[] bytes = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
+                    int sent = DxCloster.Send(bytes);
+                    stByteSendt.Text = sent.ToString();
                 }
                 catch (Exception e1)
                 {
@@ -321,11 +318,10 @@ namespace CS_WWFF_Log_DB_02_04_2016
             {
                 try
                 {
-                    byte[] dd = new byte[256];
                     string spotTekst = "accept/spots 1";
-                    byte[] ddd = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
-                    int j = DxCloster.Send(ddd);
-                    stByteSendt.Text = j.ToString();
+                    byte[] bytes = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
+                    int sent = DxCloster.Send(bytes);
+                    stByteSendt.Text = sent.ToString();
                 }
                 catch (Exception e1)
                 {
@@ -339,11 +335,10 @@ namespace CS_WWFF_Log_DB_02_04_2016
             {
                 try
                 {
-                    byte[] dd = new byte[256];
                     string spotTekst = "clear/spots";
-                    byte[] ddd = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
-                    int j = DxCloster.Send(ddd);
-                    stByteSendt.Text = j.ToString();
+                    byte[] bytes = Encoding.UTF8.GetBytes(spotTekst + "\n\r");
+                    int sent = DxCloster.Send(bytes);
+                    stByteSendt.Text = sent.ToString();
                 }
                 catch (Exception e1)
                 {
