@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 
 namespace CS_WWFF_Log_DB_02_04_2016

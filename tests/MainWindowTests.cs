@@ -8,7 +8,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
     public class MainWindowTests
     {
         [Fact]
-        public void M1_Start_runs_Form1_which_shows_the_station_the_rig_window_publishes()
+        public void Start_runs_Form1_which_shows_the_station_the_rig_window_publishes()
         {
             Ui.Run(() =>
             {
@@ -27,7 +27,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void M2_Rig_Interface_opens_one_rig_window_at_a_time()
+        public void Rig_Interface_opens_one_rig_window_at_a_time()
         {
             Ui.Run(() =>
             {
@@ -44,7 +44,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void M3_Send_Spot_fills_one_spot_window_from_the_main_window_and_the_rig()
+        public void Send_Spot_fills_one_spot_window_from_the_main_window_and_the_rig()
         {
             Ui.Run(() =>
             {
@@ -73,7 +73,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void M4_Search_Call_puts_the_call_typed_in_the_dialog_into_the_call_field()
+        public void Search_Call_puts_the_call_typed_in_the_dialog_into_the_call_field()
         {
             Ui.Run(() =>
             {
@@ -91,7 +91,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void C1_Search_Call_closes_on_Enter_and_keeps_its_place()
+        public void Search_Call_closes_on_Enter_and_keeps_its_place()
         {
             Ui.Run(() =>
             {

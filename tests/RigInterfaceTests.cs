@@ -53,7 +53,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void R1_Xmitter_menu_checks_one_make_at_a_time()
+        public void Xmitter_menu_checks_one_make_at_a_time()
         {
             Ui.Run(() =>
             {
@@ -65,7 +65,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void R2_CAT_port_asks_for_a_make_then_lists_the_ports_and_opens_the_one_picked()
+        public void CAT_port_asks_for_a_make_then_lists_the_ports_and_opens_the_one_picked()
         {
             Ui.Run(() =>
             {
@@ -87,7 +87,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void R3_Elecraft_check_tells_a_K3_from_a_KX3_and_sends_the_start_up_commands()
+        public void Elecraft_check_tells_a_K3_from_a_KX3_and_sends_the_start_up_commands()
         {
             Ui.Run(() =>
             {
@@ -109,7 +109,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void R4_Live_readout_shows_the_Elecraft_reports_in_the_rig_and_main_windows()
+        public void Live_readout_shows_the_Elecraft_reports_in_the_rig_and_main_windows()
         {
             Ui.Run(() =>
             {
@@ -128,7 +128,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void R4_Yaesu_is_polled_and_its_BCD_reply_decoded_a_short_reading_dropped()
+        public void Yaesu_is_polled_and_its_BCD_reply_decoded_a_short_reading_dropped()
         {
             Ui.Run(() =>
             {
@@ -156,7 +156,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void R4_an_Elecraft_reply_that_cannot_be_read_stops_polling_with_a_message()
+        public void An_Elecraft_reply_that_cannot_be_read_stops_polling_with_a_message()
         {
             Ui.Run(() =>
             {
@@ -172,7 +172,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void R5_FF_CW_presets_tune_the_radio_and_set_CW()
+        public void FF_CW_presets_tune_the_radio_and_set_CW()
         {
             Ui.Run(() =>
             {
@@ -199,7 +199,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void R6_FF_SSB_presets_take_LSB_in_the_80_and_40_m_ranges_and_USB_above()
+        public void FF_SSB_presets_take_LSB_in_the_80_and_40_m_ranges_and_USB_above()
         {
             Ui.Run(() =>
             {
@@ -222,7 +222,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void R7_mode_buttons_set_the_mode_on_the_radio()
+        public void Mode_buttons_set_the_mode_on_the_radio()
         {
             Ui.Run(() =>
             {
@@ -246,7 +246,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void R8_I_Front_toggles_topmost_with_a_red_menu_text()
+        public void I_Front_toggles_topmost_with_a_red_menu_text()
         {
             Ui.Run(() =>
             {
@@ -262,7 +262,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void R9_window_place_is_saved_on_closing_and_restored_on_opening()
+        public void Window_place_is_saved_on_closing_and_restored_on_opening()
         {
             Ui.Run(() =>
             {

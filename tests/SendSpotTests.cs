@@ -49,7 +49,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void P1_On_showing_it_logs_in_with_the_spotter_call_and_without_one_does_not_connect()
+        public void On_showing_it_logs_in_with_the_spotter_call_and_without_one_does_not_connect()
         {
             Ui.Run(() =>
             {
@@ -67,7 +67,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void P2_Received_text_is_shown_and_each_spot_line_becomes_a_row()
+        public void Received_text_is_shown_and_each_spot_line_becomes_a_row()
         {
             Connected((cluster, spot, peer) =>
             {
@@ -92,7 +92,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void P3_Submit_Spot_sends_the_spot_with_the_frequency_in_kHz_and_wants_a_frequency()
+        public void Submit_Spot_sends_the_spot_with_the_frequency_in_kHz_and_wants_a_frequency()
         {
             Connected((cluster, spot, peer) =>
             {
@@ -110,7 +110,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void P4_Enter_sends_the_typed_line_and_clears_the_box()
+        public void Enter_sends_the_typed_line_and_clears_the_box()
         {
             Connected((cluster, spot, peer) =>
             {
@@ -125,7 +125,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void P3_P4_without_a_connection_Submit_and_Enter_show_the_error_and_send_nothing()
+        public void Without_a_connection_Submit_and_Enter_show_the_error_and_send_nothing()
         {
             Ui.Run(() =>
             {
@@ -147,7 +147,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void P5_Filter_menu_sends_the_filter_commands()
+        public void Filter_menu_sends_the_filter_commands()
         {
             Connected((cluster, spot, peer) =>
             {
@@ -158,7 +158,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void P6_Close_Window_disconnects_keeps_the_place_and_frees_Send_Spot()
+        public void Close_Window_disconnects_keeps_the_place_and_frees_Send_Spot()
         {
             Connected((cluster, spot, peer) =>
             {
@@ -174,7 +174,7 @@ namespace CS_WWFF_Log_DB_02_04_2016.Tests
         }
 
         [Fact]
-        public void P7_Ctrl_S_opens_a_second_spot_window_that_logs_in_and_submits()
+        public void Ctrl_S_opens_a_second_spot_window_that_logs_in_and_submits()
         {
             Connected((cluster, spot, peer) =>
             {
