@@ -891,7 +891,7 @@ namespace CS_WWFF_Log_DB_02_04_2016
                 case "AG":
                     {
 
-                        string volume = (s).Remove(0, 2);
+                        string volume = s.Remove(0, 2);
                         try
                         {
                             if ((Convert.ToInt16(volume)) > 160)
